@@ -46,6 +46,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI
             checkerInstance = ConsistencyCheckerModule.CreateLINConsistencyChecker(ldfExplorerLicenceReadOnlyMode);
             if (checkerInstance != null)
             {
+                checkerInstance.SingleCheckFinished += percentage => SingleCheckFinished?.Invoke(percentage);
                 if (!String.IsNullOrEmpty(fileName) && File.Exists(fileName))
                 {
                     checkerInstance.SetSourceData(fileName);
@@ -74,6 +75,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI
             checkerInstance = ConsistencyCheckerModule.CreateLINConsistencyChecker(ldfExplorerLicenceReadOnlyMode);
             if (checkerInstance != null)
             {
+                checkerInstance.SingleCheckFinished += percentage => SingleCheckFinished?.Invoke(percentage);
                 if (!String.IsNullOrEmpty(fileName) && File.Exists(fileName))
                 {
                     checkerInstance.SetSourceData(fileName);

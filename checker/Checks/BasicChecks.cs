@@ -21,7 +21,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.Checks
         {
             foreach (LdfSyntaxFault fault in context.Model.Faults)
             {
-                context.Report(fault.Line, "Syntax error: " + fault.Message, "Line " + (fault.Line + 1), "LDF syntax");
+                context.Report(fault.Line, "Syntax error: " + fault.Message, "Line " + fault.Line, "LDF syntax");
             }
         }
 

@@ -2858,7 +2858,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       //
       // buttonRunCheck
       //
-      this.buttonRunCheck.Image = Properties.Resources.RunChecks;
+      this.buttonRunCheck.Image = CheckerUIResources.RunChecks;
       this.buttonRunCheck.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.buttonRunCheck.Margin = new System.Windows.Forms.Padding(0, 1, 10, 2);
       this.buttonRunCheck.Name = "buttonRunCheck";
@@ -2870,7 +2870,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       // buttonGenerateReport
       //
       this.buttonGenerateReport.Enabled = false;
-      this.buttonGenerateReport.Image = Properties.Resources.ReportNew;
+      this.buttonGenerateReport.Image = CheckerUIResources.ReportNew;
       this.buttonGenerateReport.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.buttonGenerateReport.Margin = new System.Windows.Forms.Padding(0, 1, 10, 2);
       this.buttonGenerateReport.Name = "buttonGenerateReport";
@@ -2882,7 +2882,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       // buttonShowReport
       //
       this.buttonShowReport.Enabled = false;
-      this.buttonShowReport.Image = Properties.Resources.Report;
+      this.buttonShowReport.Image = CheckerUIResources.Report;
       this.buttonShowReport.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.buttonShowReport.Margin = new System.Windows.Forms.Padding(0, 1, 10, 2);
       this.buttonShowReport.Name = "buttonShowReport";
@@ -2908,7 +2908,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
             this.toolStripMenuItemCheckInfo,
             this.toolStripMenuItemLDFPresenter});
       this.dropDownButtonSettings.Font = new System.Drawing.Font("Segoe UI", 9F);
-      this.dropDownButtonSettings.Image = Properties.Resources.Settings;
+      this.dropDownButtonSettings.Image = CheckerUIResources.Settings;
       this.dropDownButtonSettings.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.dropDownButtonSettings.Name = "dropDownButtonSettings";
       this.dropDownButtonSettings.Size = new System.Drawing.Size(78, 22);
@@ -3064,7 +3064,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       // buttonNewFile
       //
       this.buttonNewFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this.buttonNewFile.Image = Properties.Resources.File;
+      this.buttonNewFile.Image = CheckerUIResources.File;
       this.buttonNewFile.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.buttonNewFile.Name = "buttonNewFile";
       this.buttonNewFile.Size = new System.Drawing.Size(23, 22);
@@ -3075,7 +3075,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       //
       this.buttonLoadFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
       this.buttonLoadFile.DoubleClickEnabled = true;
-      this.buttonLoadFile.Image = Properties.Resources.Load;
+      this.buttonLoadFile.Image = CheckerUIResources.Load;
       this.buttonLoadFile.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.buttonLoadFile.Name = "buttonLoadFile";
       this.buttonLoadFile.Size = new System.Drawing.Size(23, 22);
@@ -3085,7 +3085,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       // buttonSaveFile
       //
       this.buttonSaveFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this.buttonSaveFile.Image = Properties.Resources.Save;
+      this.buttonSaveFile.Image = CheckerUIResources.Save;
       this.buttonSaveFile.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.buttonSaveFile.Name = "buttonSaveFile";
       this.buttonSaveFile.Size = new System.Drawing.Size(23, 22);
@@ -3096,7 +3096,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       //
       this.buttonsSaveFileAs.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
       this.buttonsSaveFileAs.DoubleClickEnabled = true;
-      this.buttonsSaveFileAs.Image = Properties.Resources.SaveAs;
+      this.buttonsSaveFileAs.Image = CheckerUIResources.SaveAs;
       this.buttonsSaveFileAs.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.buttonsSaveFileAs.Name = "buttonsSaveFileAs";
       this.buttonsSaveFileAs.Size = new System.Drawing.Size(23, 22);

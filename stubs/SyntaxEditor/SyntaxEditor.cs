@@ -80,6 +80,15 @@ namespace ActiproSoftware.SyntaxEditor
             this.textBox.ScrollToCaret();
         }
 
+        /// <summary>
+        /// Hands the focus on to the text box.
+        /// </summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            this.textBox.Focus();
+        }
+
         private void OnDocumentChanged(object sender, EventArgs e)
         {
             this.showing = true;

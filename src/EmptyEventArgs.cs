@@ -1,0 +1,7 @@
+namespace Vector.FileEditors.LINConsistencyChecker.UI
+{
+    /// <summary>
+    /// An event without arguments.
+    /// </summary>
+    public delegate void EmptyEventArgs();
+}
