@@ -232,7 +232,11 @@ namespace LinConsistencyChecker.API
             switch (section)
             {
                 case "Nodes":
-                    if (entry.Name == "Master" && fields.Count >= 3)
+                    if (entry.Name == "Master" && fields.Count < 3)
+                    {
+                        this.Fault(entry.Line, "the master needs a name, a time base and a jitter");
+                    }
+                    else if (entry.Name == "Master")
                     {
                         this.Master = this.NameOf(fields[0], entry.Line);
                         this.MasterTimeBase = this.NumberOf(fields[1], entry.Line);

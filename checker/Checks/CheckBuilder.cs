@@ -56,7 +56,8 @@ namespace Vector.FileEditors.LINConsistencyChecker.Checks
         public bool IsInitialized { get; set; }
 
         /// <summary>
-        /// The LIN version the list was built for.
+        /// The LIN version the list was built for: the file's protocol version, or its language
+        /// version where it has none.
         /// </summary>
         internal string Version { get; private set; }
 

@@ -53,7 +53,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.Checks
 
         public static void SectionsFitVersion(CheckContext context)
         {
-            string version = context.Model.StatementValue("LIN_protocol_version");
+            string version = context.Version;
             if (!CheckContext.Versions.Contains(version))
             {
                 return;
@@ -75,7 +75,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.Checks
                 }
                 if (allowed != null)
                 {
-                    context.Report(item.Line, string.Format("Section '{0}' does not fit protocol version {1}", item.Name, version), item.Name, allowed);
+                    context.Report(item.Line, string.Format("Section '{0}' does not fit LIN version {1}", item.Name, version), item.Name, allowed);
                 }
             }
         }

@@ -33,7 +33,14 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       this.Text = CheckerUIResources.NcfEditor;
     }
 
-    public event EventHandler DocumentChanged;
+    /// <summary>
+    /// Never raised: the standalone window opens and closes no file on its own, the control does.
+    /// </summary>
+    public event EventHandler DocumentChanged
+    {
+      add { }
+      remove { }
+    }
 
     public event EventHandler WindowOpened;
 

@@ -92,14 +92,18 @@ namespace ActiproSoftware.SyntaxEditor
         private void OnDocumentChanged(object sender, EventArgs e)
         {
             this.showing = true;
-            if (this.textBox.Text.Replace("\r\n", "\n") != this.document.Text)
+            bool textChanged = this.textBox.Text.Replace("\r\n", "\n") != this.document.Text;
+            if (textChanged)
             {
                 this.textBox.Text = this.document.Text;
             }
             this.textBox.ReadOnly = this.document.ReadOnly;
             this.textBox.Select(Math.Min(this.document.CaretOffset, this.textBox.TextLength), 0);
             this.showing = false;
-            this.OnTextChanged(EventArgs.Empty);
+            if (textChanged)
+            {
+                this.OnTextChanged(EventArgs.Empty);
+            }
         }
 
         private void OnTextBoxTextChanged(object sender, EventArgs e)
