@@ -73,10 +73,10 @@ namespace LINConsistencyChecker.Tests
         {
             IList<ILINCheckError> results = CheckText(
                 "LIN_description_file;\nLIN_protocol_version = \"2.1\"\nLIN_language_version = \"2.1\";\n" +
-                "LIN_speed = 19.2 kbps;\nNodes {\n  Master M, 5 ms, 0.1 ms;\n  Slaves: S1;\n}\n" +
-                "Signals {\n  A: 8, 0, S1, Ghost;\n}\nFrames {\n}\nSchedule_tables {\n}\n");
+                "LIN_speed = 19.2 kbit;\nNodes {\n  Master M, 5 ms, 0.1 ms;\n  Slaves: S1;\n}\n" +
+                "Signals {\n  A: 8, 0, S1, Ghost;\n}\nFrames {\n}\n");
 
-            Assert.Equal(new[] { "2@1", "2@5", "22@9", "41@9" }, results.Select(r => r.SourceCheckUid + "@" + r.Line));
+            Assert.Equal(new[] { "2@1", "2@5", "12@3", "13@0", "22@9", "41@9" }, results.Select(r => r.SourceCheckUid + "@" + r.Line));
         }
 
         [Fact]
