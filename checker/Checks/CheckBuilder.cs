@@ -61,11 +61,6 @@ namespace Vector.FileEditors.LINConsistencyChecker.Checks
         /// </summary>
         internal string Version { get; private set; }
 
-        internal int Count
-        {
-            get { return this.checks.Count; }
-        }
-
         internal void Build(XmlReader descriptions, string version)
         {
             this.checks.Clear();
