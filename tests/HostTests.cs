@@ -17,11 +17,7 @@ namespace LINConsistencyChecker.Tests
             remove { }
         }
 
-        public event FormClosingEventHandler WindowClosing
-        {
-            add { }
-            remove { }
-        }
+        public event FormClosingEventHandler WindowClosing;
 
         public string FileName { get; set; }
 
@@ -38,7 +34,9 @@ namespace LINConsistencyChecker.Tests
         [Fact]
         public void AHostThatClosesAndReopensItsFileSwitchesRunChecks()
         {
-            this.FileName = CheckerTests.DataFile("Clean13.ldf");
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ldf");
+            File.Copy(CheckerTests.DataFile("Clean13.ldf"), path);
+            this.FileName = path;
             IConsistencyCheckerUI ui = ConsistencyCheckerUIModule.CreateConsistencyCheckerUI(false, this.FileName, this);
             ToolStripItem runChecks = ui.Control.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "Run Checks");
             Assert.Same(this, ui.Host);
@@ -48,12 +46,17 @@ namespace LINConsistencyChecker.Tests
             Assert.False(runChecks.Enabled);
             Assert.True(ui.CheckFileOpenOrClose());
 
-            this.FileName = CheckerTests.DataFile("Clean13.ldf");
+            this.FileName = path;
             this.DocumentChanged(this, EventArgs.Empty);
             Assert.True(runChecks.Enabled);
 
+            // The closed file is not saved over with the emptied editor when the host closes.
+            Assert.Empty(UiTests.Answering(() => this.WindowClosing(this, new FormClosingEventArgs(CloseReason.UserClosing, false)), "Yes"));
+            Assert.Equal(File.ReadAllText(CheckerTests.DataFile("Clean13.ldf")), File.ReadAllText(path));
+
             ui.Close();
             ui.Control.Dispose();
+            File.Delete(path);
         }
     }
 }

@@ -70,6 +70,41 @@ namespace LINConsistencyChecker.Tests
             }
         }
 
+        /// <summary>
+        /// Runs the action while a timer answers the dialogs that it opens, in turn: with the button
+        /// of the answer's text, or else by typing the answer (a file name) and accepting. Returns
+        /// the answered dialogs' captions.
+        /// </summary>
+        internal static List<string> Answering(Action action, params string[] answers)
+        {
+            List<Form> answered = new List<Form>();
+            List<string> captions = new List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !answered.Contains(f));
+                    if (dialog != null && answered.Count < answers.Length)
+                    {
+                        string answer = answers[answered.Count];
+                        answered.Add(dialog);
+                        captions.Add(dialog.Text);
+                        Button button = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == answer);
+                        if (button == null)
+                        {
+                            dialog.ActiveControl.Text = answer;
+                            button = (Button)dialog.AcceptButton;
+                        }
+                        button.PerformClick();
+                    }
+                };
+                timer.Start();
+                action();
+                Pump();
+            }
+            return captions;
+        }
+
         private static T Find<T>(Control root) where T : Control
         {
             return root as T ?? root.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(c => c != null);
@@ -164,6 +199,18 @@ namespace LINConsistencyChecker.Tests
             Assert.Equal(original, document.Text);
             this.Click("&Redo");
             Assert.StartsWith("// saved\n", document.Text);
+
+            // A failed Save As says so; a failed save at closing says so and keeps the window open.
+            List<string> dialogs = Answering(() => this.Click("Save File As..."), Path.Combine(this.folder, new string('x', 300)), "OK");
+            Assert.Equal(new[] { "Save LDF", "LIN Consistency Checker" }, dialogs);
+            document.InsertText(DocumentModificationType.User, 0, "// not saved\n");
+            File.SetAttributes(path, FileAttributes.ReadOnly);
+            Form window = (Form)this.ui.Host;
+            dialogs = Answering(window.Close, "Yes", "OK");
+            Assert.Equal(2, dialogs.Count);
+            Assert.False(window.IsDisposed);
+            Assert.StartsWith("// saved\r\n", File.ReadAllText(path));
+            File.SetAttributes(path, FileAttributes.Normal);
         }
 
         [Theory]

@@ -385,9 +385,10 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
     /// </summary>
     private void Clear()
     {
-      // Dropping the document detaches the editor from the earlier file; ExternalInit loads the
-      // next one.
-      this.editor.Document = null;
+      // A new empty document and no reader detach the editor from the earlier file, so nothing
+      // saves the empty editor over it; ExternalInit loads the next one.
+      this.editor.Document = new Document();
+      this.ldfReader = null;
       this.treeListNodes.Clear();
       this.treeListRootNodeChildCounters = new int[5];
 
@@ -711,8 +712,9 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
 
         }
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        MessageBox.Show(ex.Message, CheckerUIResources.LINConsistencyCheckerLabel, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -760,7 +762,8 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
       {
         if ( this.ldfReader != null )
         {
-          // A file that is not editable is left untouched without any message.
+          // A file that is not editable is left untouched, and the user is told as for any other
+          // failure.
           if ( this.ldfReader.IsFileEditable( this.ldfReader.OrgPath ) )
           {
             // The database is closed before the temporary file is rewritten and copied to the
@@ -771,6 +774,10 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
 
             this.ldfReader.Update();
           }
+          else
+          {
+            throw new IOException( string.Format( "'{0}' cannot be written.", this.ldfReader.OrgPath ) );
+          }
         }
         else
         {
@@ -778,8 +785,15 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
           this.OnSaveAsFileClick( sender, e );
         }
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        // Nothing was saved: the user is told, and a closing window stays open with the edits.
+        MessageBox.Show(ex.Message, CheckerUIResources.LINConsistencyCheckerLabel, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        FormClosingEventArgs closing = e as FormClosingEventArgs;
+        if (closing != null)
+        {
+          closing.Cancel = true;
+        }
       }
     }
 
@@ -854,8 +868,9 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
           }
         }
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        MessageBox.Show(ex.Message, CheckerUIResources.LINConsistencyCheckerLabel, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -969,10 +984,14 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
             return;
           }
 
-          // save the file an continue processing
+          // save the file an continue processing, unless the save failed and cancelled the closing
           if (mbResult == DialogResult.Yes)
           {
             this.OnSaveFileClick(sender, e);
+            if (e.Cancel)
+            {
+              return;
+            }
           }
         }
         else if ( this.ldfReader.OrgPath.EndsWith( "ncf" ) )
