@@ -179,9 +179,8 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI
                 // as false.
                 checkerInstance.SetSourceData(host.GetTxtStream());
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string msg = e.Message;
                 return false;
             }
             return true;
