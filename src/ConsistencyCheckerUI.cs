@@ -195,17 +195,17 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI
                 return host.WorkingDir;
 
             // 返回当前运行的Assembly所在的路径
-            Assembly ext = Assembly.GetExecutingAssembly();
+            Assembly executingAssembly = Assembly.GetExecutingAssembly();
             // Under shadow copying, Location points at the copied assembly, so CodeBase is used to
             // get the original folder.
             if (AppDomain.CurrentDomain.ShadowCopyFiles)
             {
-                var local = new Uri(ext.CodeBase);
-                return Path.GetDirectoryName(local.LocalPath);
+                var codeBase = new Uri(executingAssembly.CodeBase);
+                return Path.GetDirectoryName(codeBase.LocalPath);
             }
             else
             {
-                return Path.GetDirectoryName(ext.Location);
+                return Path.GetDirectoryName(executingAssembly.Location);
             }
             
         }
