@@ -628,7 +628,7 @@ namespace Vector.FileEditors.LINConsistencyChecker.UI.GUI
         this.editor.Document.SaveFile(this.ldfReader.TmpPath, LineTerminator.CarriageReturnNewline);
 
         // update data for checker instance
-        this.ldfReader.Update();  // cl2dd could be changed -> out of sync
+        this.ldfReader.Update();  // the temporary file could be changed -> out of sync
         this.checkerUI.CheckerInstance.RunChecks();
 
         IList<ILINCheckError> errors;
